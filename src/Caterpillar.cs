@@ -12,7 +12,6 @@ public class Caterpillar : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Moves 0.1 along x every frame; scroll speed follows frame rate.
-        Cat.mainTextureOffset = Cat.mainTextureOffset + new Vector2(0.1f, 0);
+        Cat.mainTextureOffset = Cat.mainTextureOffset + new Vector2(0.1f, 0) * Time.deltaTime;
     }
 }
